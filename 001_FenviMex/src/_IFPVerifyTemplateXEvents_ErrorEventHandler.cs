@@ -1,0 +1,7 @@
+namespace FenviMex
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _IFPVerifyTemplateXEvents_ErrorEventHandler([In] AIErrors errcode);
+}
