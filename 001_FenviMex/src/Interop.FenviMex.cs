@@ -63,6 +63,10 @@ namespace FenviMex
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		extern FenviMex.AIErrors IFPRegisterTemplateX.SelectDevice([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string serNum);
 
+		public virtual extern event FenviMex._IFPRegisterTemplateXEvents_DoneEventHandler Done;
+		public virtual extern event FenviMex._IFPRegisterTemplateXEvents_DevDisconnectedEventHandler DevDisconnected;
+		public virtual extern event FenviMex._IFPRegisterTemplateXEvents_DevConnectedEventHandler DevConnected;
+		public virtual extern event FenviMex._IFPRegisterTemplateXEvents_ErrorEventHandler Error;
 	}
 
 
@@ -103,6 +107,12 @@ namespace FenviMex
 		[System.Runtime.InteropServices.DispId(6)]
 		public virtual extern FenviMex.AIErrors SelectDevice([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string serNum);
 
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_DoneEventHandler Done;
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_DevDisconnectedEventHandler DevDisconnected;
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_DevConnectedEventHandler DevConnected;
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_ErrorEventHandler Error;
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_SampleReadyEventHandler SampleReady;
+		public virtual extern event FenviMex._IFPVerifyTemplateEvents_SampleQualityEventHandler SampleQuality;
 	}
 
 
@@ -143,6 +153,10 @@ namespace FenviMex
 		[System.Runtime.InteropServices.DispId(6)]
 		public virtual extern FenviMex.AIErrors SelectDevice([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string serNum);
 
+		public virtual extern event FenviMex._IFPVerifyTemplateXEvents_DoneEventHandler Done;
+		public virtual extern event FenviMex._IFPVerifyTemplateXEvents_DevDisconnectedEventHandler DevDisconnected;
+		public virtual extern event FenviMex._IFPVerifyTemplateXEvents_DevConnectedEventHandler DevConnected;
+		public virtual extern event FenviMex._IFPVerifyTemplateXEvents_ErrorEventHandler Error;
 	}
 	/// <summary>
 	/// IFPGetSample

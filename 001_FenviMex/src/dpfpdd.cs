@@ -52,6 +52,10 @@ namespace FenviMex {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern AIErrors SetNonce([In, MarshalAs(UnmanagedType.Struct)] object Val);
+        public virtual extern event _IFPGetSampleEvents_DoneEventHandler Done;
+        public virtual extern event _IFPGetSampleEvents_DevDisconnectedEventHandler DevDisconnected;
+        public virtual extern event _IFPGetSampleEvents_DevConnectedEventHandler DevConnected;
+        public virtual extern event _IFPGetSampleEvents_ErrorEventHandler Error;
     }
 
     /// <summary>
@@ -76,6 +80,10 @@ namespace FenviMex {
         public virtual extern AIErrors SelectDevice([In, MarshalAs(UnmanagedType.BStr)] string serNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern AIErrors SetNonce([In, MarshalAs(UnmanagedType.Struct)] object Val);
+        public virtual extern event _IFPGetSampleXEvents_DoneEventHandler Done;
+        public virtual extern event _IFPGetSampleXEvents_DevDisconnectedEventHandler DevDisconnected;
+        public virtual extern event _IFPGetSampleXEvents_DevConnectedEventHandler DevConnected;
+        public virtual extern event _IFPGetSampleXEvents_ErrorEventHandler Error;
     }
 
     /// <summary>
@@ -99,6 +107,12 @@ namespace FenviMex {
         public virtual extern AIErrors SelectDevice([In, MarshalAs(UnmanagedType.BStr)] string serNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern AIErrors SetNonce([In, MarshalAs(UnmanagedType.Struct)] object Val);
+        public virtual extern event _IFPGetTemplateEvents_DoneEventHandler Done;
+        public virtual extern event _IFPGetTemplateEvents_DevDisconnectedEventHandler DevDisconnected;
+        public virtual extern event _IFPGetTemplateEvents_DevConnectedEventHandler DevConnected;
+        public virtual extern event _IFPGetTemplateEvents_ErrorEventHandler Error;
+        public virtual extern event _IFPGetTemplateEvents_SampleReadyEventHandler SampleReady;
+        public virtual extern event _IFPGetTemplateEvents_SampleQualityEventHandler SampleQuality;
     }
 
     /// <summary>
@@ -123,6 +137,10 @@ namespace FenviMex {
         public virtual extern AIErrors SelectDevice([In, MarshalAs(UnmanagedType.BStr)] string serNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern AIErrors SetNonce([In, MarshalAs(UnmanagedType.Struct)] object Val);
+        public virtual extern event _IFPGetTemplateXEvents_DoneEventHandler Done;
+        public virtual extern event _IFPGetTemplateXEvents_DevDisconnectedEventHandler DevDisconnected;
+        public virtual extern event _IFPGetTemplateXEvents_DevConnectedEventHandler DevConnected;
+        public virtual extern event _IFPGetTemplateXEvents_ErrorEventHandler Error;
     }
 
     /// <summary>
@@ -194,6 +212,12 @@ namespace FenviMex {
             [param: In]
             set;
         }
+        public virtual extern event _IFPRegisterTemplateEvents_DoneEventHandler Done;
+        public virtual extern event _IFPRegisterTemplateEvents_DevDisconnectedEventHandler DevDisconnected;
+        public virtual extern event _IFPRegisterTemplateEvents_DevConnectedEventHandler DevConnected;
+        public virtual extern event _IFPRegisterTemplateEvents_ErrorEventHandler Error;
+        public virtual extern event _IFPRegisterTemplateEvents_SampleReadyEventHandler SampleReady;
+        public virtual extern event _IFPRegisterTemplateEvents_SampleQualityEventHandler SampleQuality;
     }
     /// <summary>
     /// Er_OK is zero and every failure code is negative, so a result below zero means the call

@@ -5,6 +5,7 @@ namespace DpSdkEngLib
     using System;
     using System.Runtime.InteropServices;
     using System.Collections;
+    using FenviMex;
 
     [ComImportAttribute()]
     [GuidAttribute("7E208122-1E18-11D3-8B44-0090270750C4")]

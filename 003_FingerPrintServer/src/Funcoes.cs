@@ -50,7 +50,7 @@ namespace FingerPrintServer
                 byte[] plainText = ASCIIEncoding.ASCII.GetBytes(text);
 
 
-                if ((EncryptionAlgorithm.TripleDES == algorithm) || (EncryptionAlgorithm.Rijndael == algorithm))
+                if ((EncryptionAlgorithm.TripleDes == algorithm) || (EncryptionAlgorithm.Rijndael == algorithm))
                 {
                     key = ASCIIEncoding.ASCII.GetBytes("password12345678");
                     if (EncryptionAlgorithm.Rijndael == algorithm)

@@ -12,11 +12,11 @@ namespace FingerPrintServer.Dao
             try
             {
                 NHibernate.Cfg.Configuration configuration = new NHibernate.Cfg.Configuration();
-                configuration.SetProperty("hibernate.connection.provider",
+                configuration.SetProperty("connection.provider",
                       "NHibernate.Connection.DriverConnectionProvider");
-                configuration.SetProperty("hibernate.dialect",
+                configuration.SetProperty("dialect",
                       "NHibernate.Dialect.FirebirdDialect");
-                configuration.SetProperty("hibernate.connection.driver_class",
+                configuration.SetProperty("connection.driver_class",
                       "NHibernate.Driver.FirebirdClientDriver");
 
                 String server = System.IO.File.ReadAllLines("conexao")[0];
@@ -24,15 +24,15 @@ namespace FingerPrintServer.Dao
                 String password = System.IO.File.ReadAllLines("conexao")[3];
                 String database = System.IO.File.ReadAllLines("conexao")[4];
 
-                configuration.SetProperty("hibernate.connection.connection_string", "Server=" + server + ";Database=" + database + ";User=" + user + ";Password=" + password);
+                configuration.SetProperty("connection.connection_string", "Server=" + server + ";Database=" + database + ";User=" + user + ";Password=" + password);
 
-                configuration.SetProperty("hibernate.cache.provider_class", "NHibernate.Cache.HashtableCacheProvider, NHibernate");
-                configuration.SetProperty("hibernate.cache.use_query_cache", "true");
-                configuration.SetProperty("hibernate.cache.use_second_level_cache", "true");
-                configuration.SetProperty("hibernate.query.substitutions", "true 1, false 0, yes 1, no 0");
-                configuration.SetProperty("hibernate.cache.use_minimal_puts", "true");
-                configuration.SetProperty("hibernate.use_reflection_optimizer", "false");
-                configuration.SetProperty("hibernate.show_sql", "true");
+                configuration.SetProperty("cache.provider_class", "NHibernate.Cache.HashtableCacheProvider, NHibernate");
+                configuration.SetProperty("cache.use_query_cache", "true");
+                configuration.SetProperty("cache.use_second_level_cache", "true");
+                configuration.SetProperty("query.substitutions", "true 1, false 0, yes 1, no 0");
+                configuration.SetProperty("cache.use_minimal_puts", "true");
+                configuration.SetProperty("use_reflection_optimizer", "false");
+                configuration.SetProperty("show_sql", "true");
 
                 configuration.AddAssembly("MapeamentoOR");
 
@@ -155,7 +155,7 @@ namespace FingerPrintServer.Dao
                 {
                     trx.Commit();
                 }
-                threadTransaction = null;
+                threadTransaction.Set(null);
             }
             catch (HibernateException ex)
             {
@@ -175,7 +175,7 @@ namespace FingerPrintServer.Dao
                 {
                     trx.Rollback();
                 }
-                threadTransaction = null;
+                threadTransaction.Set(null);
             }
             catch (HibernateException ex)
             {

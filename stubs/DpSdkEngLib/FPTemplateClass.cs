@@ -1,0 +1,26 @@
+/*
+ * Stand-in for the fingerprint engine's COM class DpSdkEngLib.FPTemplateClass (002_DpSdkEngLib),
+ * which cannot be created off Windows. FingerPrintServer references it there instead of
+ * 002_DpSdkEngLib; it holds only what FingerPrintServer calls: it keeps the template bytes that
+ * Import is given.
+ */
+namespace DpSdkEngLib
+{
+    using FenviMex;
+
+    public class FPTemplateClass
+    {
+        private byte[] template;
+
+        public AIErrors Import(object Val)
+        {
+            byte[] bytes = Val as byte[];
+            if (bytes == null || bytes.Length == 0)
+            {
+                return AIErrors.Er_InvalidArg;
+            }
+            template = (byte[])bytes.Clone();
+            return AIErrors.Er_OK;
+        }
+    }
+}
