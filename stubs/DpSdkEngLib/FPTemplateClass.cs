@@ -19,7 +19,7 @@ namespace DpSdkEngLib
             {
                 return AIErrors.Er_InvalidArg;
             }
-            template = (byte[])bytes.Clone();
+            template = bytes;
             return AIErrors.Er_OK;
         }
     }
