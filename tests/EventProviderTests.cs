@@ -71,5 +71,9 @@ public class EventProviderTests
 
         eventos.Done += done;
         Assert.Equal(1, fonte.finds);
+
+        // Marshal.ReleaseComObject refuses a managed connection point once every sink is unadvised.
+        Record.Exception(() => ((IDisposable)eventos).Dispose());
+        Assert.Empty(fonte.sinks);
     }
 }

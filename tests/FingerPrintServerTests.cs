@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DpSdkEngLib;
 using FingerPrintServer;
@@ -79,7 +80,31 @@ public class FingerPrintServerTests
         HibernateUtility.beginTransaction();
         HibernateUtility.getSession().Save(Linha(3, 1, 3));
         HibernateUtility.rollbackTransaction();
+        HibernateUtility.beginTransaction();
+        HibernateUtility.getSession().Save(Linha(4, 1, 4));
+        HibernateUtility.commitTransaction();
 
-        Assert.Equal(new long[] { 1, 2 }, Matriculas());
+        Assert.Equal(new long[] { 1, 2, 4 }, Matriculas());
+    }
+
+    [Fact]
+    public void ClosingTheSessionOnOneThreadLeavesTheOthersGettingTheirs()
+    {
+        Exception falha = null;
+        bool fim = false;
+        Thread outra = new Thread(() =>
+        {
+            try { while (!fim) HibernateUtility.getSession(); }
+            catch (Exception e) { falha = e; }
+        });
+        outra.Start();
+        for (int i = 0; i < 2000000 && falha == null; i++)
+        {
+            HibernateUtility.closeSession();
+        }
+        fim = true;
+        outra.Join();
+
+        Assert.Null(falha);
     }
 }

@@ -376,8 +376,8 @@ namespace FenviMex {
         }
 
         /// <summary>
-        /// Calls Finalize on this instance, then suppresses the finalizer so the runtime does not
-        /// run it again.
+        /// Calls Finalize on this instance, which unadvises every sink still listed and releases the
+        /// connection point, then suppresses finalization.
         /// </summary>
         public void Dispose() {
             Finalize();

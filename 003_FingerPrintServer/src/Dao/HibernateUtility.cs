@@ -112,7 +112,7 @@ namespace FingerPrintServer.Dao
             try
             {
                 ISession session = threadSession.Get();
-                threadSession = null;
+                threadSession.Set(null);
                 if ((session != null) && (session.IsOpen))
                 {
                     session.Close();
