@@ -1,7 +1,7 @@
 /*
- * Stand-in for the fingerprint engine's COM class DpSdkEngLib.FPTemplateClass (002_DpSdkEngLib),
+ * Stand-in for the fingerprint engine's COM class DpSdkEngLib.FPTemplateClass (folder DpSdkEngLib),
  * which cannot be created off Windows. FingerPrintServer references it there instead of
- * 002_DpSdkEngLib; it holds only what FingerPrintServer calls: it keeps the template bytes that
+ * the DpSdkEngLib project; it holds only what FingerPrintServer calls: it keeps the template bytes that
  * Import is given.
  */
 namespace DpSdkEngLib
