@@ -12,7 +12,7 @@ namespace FenviMex
 
 	/// </summary>
 
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))] [System.Runtime.InteropServices.Guid("4FC0D574-21D8-11D4-87E0-0050DA196853")] 
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FCanCreate)] [System.Runtime.InteropServices.Guid("4FC0D574-21D8-11D4-87E0-0050DA196853")] 
 
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces(typeof(FenviMex._IFPRegisterTemplateXEvents))]
@@ -77,7 +77,7 @@ namespace FenviMex
 
 	/// </summary>
 
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))] [System.Runtime.InteropServices.Guid("900531EF-A0B9-4F21-BBDD-F91EE53B8E3F")] 
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FCanCreate)] [System.Runtime.InteropServices.Guid("900531EF-A0B9-4F21-BBDD-F91EE53B8E3F")] 
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces(typeof(FenviMex._IFPVerifyTemplateEvents))]
 	public class FPVerifyTemplateClass : IFPVerifyTemplate, FPVerifyTemplate, FenviMex._IFPVerifyTemplateEvents_Event {
@@ -123,7 +123,7 @@ namespace FenviMex
 
 	/// </summary>
 
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(2)))] [System.Runtime.InteropServices.Guid("4FC0D57A-21D8-11D4-87E0-0050DA196853")] 
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FCanCreate)] [System.Runtime.InteropServices.Guid("4FC0D57A-21D8-11D4-87E0-0050DA196853")] 
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces(typeof(FenviMex._IFPVerifyTemplateXEvents))]
 	public class FPVerifyTemplateXClass : IFPVerifyTemplateX, FPVerifyTemplateX, FenviMex._IFPVerifyTemplateXEvents_Event {
@@ -161,7 +161,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPGetSample
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("8EDB33DC-8AA3-4EB1-82A5-901A68CF838B")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("8EDB33DC-8AA3-4EB1-82A5-901A68CF838B")]
 	public interface IFPGetSample : FenviMex.IFPGetSampleX {
 		[System.Runtime.InteropServices.DispId(1)]
 		FenviMex.AIErrors SetHost([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -182,7 +182,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPGetSampleX
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("7DC0D902-7913-43F6-A279-B098999944A9")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("7DC0D902-7913-43F6-A279-B098999944A9")]
 	public interface IFPGetSampleX : FenviMex.IFPOperBaseX {
 		[System.Runtime.InteropServices.DispId(1)]
 		new FenviMex.AIErrors SetHost([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -209,7 +209,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPGetTemplate
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("EFF4B41B-5BA3-49E9-89A0-62A26EDDC038")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("EFF4B41B-5BA3-49E9-89A0-62A26EDDC038")]
 	public interface IFPGetTemplate : FenviMex.IFPGetTemplateX {
 		[System.Runtime.InteropServices.DispId(1)]
 		FenviMex.AIErrors SetHost([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -230,7 +230,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPGetTemplateX
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("2786AEF9-FE4A-43B6-B1F5-47084FAABD3F")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("2786AEF9-FE4A-43B6-B1F5-47084FAABD3F")]
 	public interface IFPGetTemplateX : FenviMex.IFPOperBaseX {
 		[System.Runtime.InteropServices.DispId(1)]
 		new FenviMex.AIErrors SetHost([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -257,7 +257,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPOperBaseX
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4096))), System.Runtime.InteropServices.Guid("7B868EA0-1BA8-11D4-87DF-0050DA196853")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("7B868EA0-1BA8-11D4-87DF-0050DA196853")]
 	public interface IFPOperBaseX {
 		FenviMex.AIErrors SetHost([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
 		FenviMex.AIErrors CreateOp();
@@ -270,7 +270,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPRegisterTemplate
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("86B6E658-10FE-4538-9FC9-59DD43305043")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("86B6E658-10FE-4538-9FC9-59DD43305043")]
 	public interface IFPRegisterTemplate : FenviMex.IFPRegisterTemplateX {
 		[System.Runtime.InteropServices.DispId(1)]
 		new FenviMex.AIErrors SetHost([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -324,7 +324,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPRegisterTemplate2
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("5F768A5D-7897-4371-B6A2-1542C132E689")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("5F768A5D-7897-4371-B6A2-1542C132E689")]
 	public interface IFPRegisterTemplate2 : FenviMex.IFPRegisterTemplate {
 		[System.Runtime.InteropServices.DispId(1)]
 		new FenviMex.AIErrors SetHost([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
@@ -349,7 +349,7 @@ namespace FenviMex
 	/// <summary>
 	/// IFPRegisterTemplateX
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160))), System.Runtime.InteropServices.Guid("4FC0D573-21D8-11D4-87E0-0050DA196853")]
+	[System.Runtime.InteropServices.ComImport] [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.Guid("4FC0D573-21D8-11D4-87E0-0050DA196853")]
 	public interface IFPRegisterTemplateX : FenviMex.IFPOperBaseX {
 		[System.Runtime.InteropServices.DispId(1)]
 		new FenviMex.AIErrors SetHost([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string vHost);
