@@ -48,7 +48,7 @@ namespace FenviMex {
 
             // The interface ID of the outgoing event interface, built from a fixed 16-byte array.
             // It must match the ID the COM source publishes, or the lookup below fails.
-            Guid CTX_E0708156_A139_4668_B8A9_D1148CCD34C8 = new Guid(new byte[]
+            Guid eventInterfaceId = new Guid(new byte[]
 												{
 													166,
 													83,
@@ -70,8 +70,8 @@ namespace FenviMex {
             // FindConnectionPoint is declared with no return value, so a failed lookup comes back
             // as an exception from the interop call rather than a null out value. Neither field is
             // then assigned, and the next add tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref CTX_E0708156_A139_4668_B8A9_D1148CCD34C8, out pConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
 
             // create the list where we'll keep our event handlers
             this.m_aEventSinkHelpers = new ArrayList();
@@ -126,9 +126,9 @@ namespace FenviMex {
                 if (this.m_aEventSinkHelpers != null) {
                     // The count is read once before the loop. The loop breaks right after
                     // RemoveAt, so the shrinking list never shifts an index it still reads.
-                    int pHelper = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if (0 < pHelper) {
+                    if (0 < count) {
                         do {
                             _IFPGetTemplateXEvents_SinkHelper SinkHelper = (_IFPGetTemplateXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             // Sinks created by the other adds fill a different delegate field, so
@@ -140,8 +140,8 @@ namespace FenviMex {
                                 this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if this is the last event being removed, shut down the COM connection
-                                if (pHelper <= 1) {
-                                    // pHelper is the count before removal, so 1 means the list is
+                                if (count <= 1) {
+                                    // count was read before the removal, so 1 means the list is
                                     // now empty; both fields are then cleared so the next add runs
                                     // Init. Example: with one Done and one Error handler, removing
                                     // Done sees 2 and keeps the connection, and removing Error
@@ -153,7 +153,7 @@ namespace FenviMex {
                                 break;
                             }
                             i++;
-                        } while (i < pHelper);
+                        } while (i < count);
                     }
                 }
             }
@@ -201,9 +201,9 @@ namespace FenviMex {
             Monitor.Enter(this);
             try {
                 if (this.m_aEventSinkHelpers != null) {
-                    int pHelper = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if (0 < pHelper) {
+                    if (0 < count) {
                         do {
                             _IFPGetTemplateXEvents_SinkHelper SinkHelper = (_IFPGetTemplateXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((SinkHelper.m_DevDisconnectedDelegate != null) && (SinkHelper.m_DevDisconnectedDelegate.Equals(handler))) {
@@ -211,7 +211,7 @@ namespace FenviMex {
                                 this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if this is the last event being removed, shut down the COM connection
-                                if (pHelper <= 1) {
+                                if (count <= 1) {
                                     // Released only when this removal empties the shared list,
                                     // whichever event the remaining handlers belonged to.
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -221,7 +221,7 @@ namespace FenviMex {
                                 break;
                             }
                             i++;
-                        } while (i < pHelper);
+                        } while (i < count);
                     }
                 }
             }
@@ -269,9 +269,9 @@ namespace FenviMex {
             Monitor.Enter(this);
             try {
                 if (this.m_aEventSinkHelpers != null) {
-                    int pHelper = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if (0 < pHelper) {
+                    if (0 < count) {
                         do {
                             _IFPGetTemplateXEvents_SinkHelper SinkHelper = (_IFPGetTemplateXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((SinkHelper.m_DevConnectedDelegate != null) && (SinkHelper.m_DevConnectedDelegate.Equals(handler))) {
@@ -279,7 +279,7 @@ namespace FenviMex {
                                 this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if this is the last event being removed, shut down the COM connection
-                                if (pHelper <= 1) {
+                                if (count <= 1) {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
@@ -287,7 +287,7 @@ namespace FenviMex {
                                 break;
                             }
                             i++;
-                        } while (i < pHelper);
+                        } while (i < count);
                     }
                 }
             }
@@ -335,9 +335,9 @@ namespace FenviMex {
             Monitor.Enter(this);
             try {
                 if (this.m_aEventSinkHelpers != null) {
-                    int pHelper = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if (0 < pHelper) {
+                    if (0 < count) {
                         do {
                             _IFPGetTemplateXEvents_SinkHelper SinkHelper = (_IFPGetTemplateXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((SinkHelper.m_ErrorDelegate != null) && (SinkHelper.m_ErrorDelegate.Equals(handler))) {
@@ -345,7 +345,7 @@ namespace FenviMex {
                                 this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if this is the last event being removed, shut down the COM connection
-                                if (pHelper <= 1) {
+                                if (count <= 1) {
                                     // Reached only when the Error sink just removed was the last
                                     // entry in the list.
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -355,7 +355,7 @@ namespace FenviMex {
                                 break;
                             }
                             i++;
-                        } while (i < pHelper);
+                        } while (i < count);
                     }
                 }
             }
