@@ -101,8 +101,7 @@ namespace FingerPrintServer.Dao
 
         private static IInterceptor getInterceptor()
         {
-            IInterceptor interceptor = threadInterceptor.Get();
-            return interceptor;
+            return threadInterceptor.Get();
         }
 
         public static void closeSession()
